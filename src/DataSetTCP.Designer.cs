@@ -6,7 +6,107 @@ namespace Ralmerio.CompOPC {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
     public partial class DataSetTCP : global::System.Data.DataSet {
+        private AddressSpaceRootDataTable tableAddressSpaceRoot;
+        private AlarmDefinitionsRootDataTable tableAlarmDefinitionsRoot;
+        private ConversionsDataTable tableConversions;
+        private ConversionsRootDataTable tableConversionsRoot;
+        private DataItemsDataTable tableDataItems;
+        private DataItemsRootDataTable tableDataItemsRoot;
+        private DBVersionsDataTable tableDBVersions;
+        private DeletedObjectsDataTable tableDeletedObjects;
+        private DeviceParametersDataTable tableDeviceParameters;
+        private DeviceParametersRootDataTable tableDeviceParametersRoot;
+        private DevicesDataTable tableDevices;
+        private DigitalAlarmDefinitionsDataTable tableDigitalAlarmDefinitions;
+        private FoldersDataTable tableFolders;
+        private IDSequencesDataTable tableIDSequences;
+        private IntrinsicConversionsDataTable tableIntrinsicConversions;
+        private LimitAlarmDefinitionsDataTable tableLimitAlarmDefinitions;
+        private SimulationSignalsDataTable tableSimulationSignals;
+        private SimulationSignalsRootDataTable tableSimulationSignalsRoot;
+        private TableIDsDataTable tableTableIDs;
+        private Template1DataItemsDataTable tableTemplate1DataItems;
+        private Template1DataItemsRootDataTable tableTemplate1DataItemsRoot;
+        private Template1FoldersDataTable tableTemplate1Folders;
+        private Template1FoldersRootDataTable tableTemplate1FoldersRoot;
+        private Template2DataItemsDataTable tableTemplate2DataItems;
+        private Template2DataItemsRootDataTable tableTemplate2DataItemsRoot;
+        private Template2FoldersDataTable tableTemplate2Folders;
+        private Template2FoldersRootDataTable tableTemplate2FoldersRoot;
+        private TemplatesRootDataTable tableTemplatesRoot;
+        private global::System.Data.DataRelation relationConversionsRootConversions;
+        private global::System.Data.DataRelation relationConversionsDataItems;
+        private global::System.Data.DataRelation relationDigitalAlarmDefinitionsDataItems1;
+        private global::System.Data.DataRelation relationFoldersDataItems;
+        private global::System.Data.DataRelation relationLimitAlarmDefinitionsDataItems1;
+        private global::System.Data.DataRelation relationSimulationSignalsDataItems1;
+        private global::System.Data.DataRelation relationConversionsDataItemsRoot;
+        private global::System.Data.DataRelation relationDevicesDataItemsRoot;
+        private global::System.Data.DataRelation relationDigitalAlarmDefinitionsDataItemsRoot;
+        private global::System.Data.DataRelation relationLimitAlarmDefinitionsDataItemsRoot;
+        private global::System.Data.DataRelation relationDeviceParametersRootDeviceParameters;
+        private global::System.Data.DataRelation relationAddressSpaceRootDevices;
+        private global::System.Data.DataRelation relationDeviceParametersDevices;
+        private global::System.Data.DataRelation relationTemplate1FoldersRootDevices;
+        private global::System.Data.DataRelation relationTemplate2FoldersRootDevices;
+        private global::System.Data.DataRelation relationAlarmDefinitionsRootDigitalAlarmDefinitions;
+        private global::System.Data.DataRelation relationDevicesFolders;
+        private global::System.Data.DataRelation relationFoldersFolders;
+        private global::System.Data.DataRelation relationTemplate1FoldersRootFolders;
+        private global::System.Data.DataRelation relationTemplate2FoldersRootFolders;
+        private global::System.Data.DataRelation relationConversionsIntrinsicConversions;
+        private global::System.Data.DataRelation relationAlarmDefinitionsRootLimitAlarmDefinitions;
+        private global::System.Data.DataRelation relationSimulationSignalsRootSimulationSignals;
+        private global::System.Data.DataRelation relationTemplate1FoldersTemplate1DataItems;
+        private global::System.Data.DataRelation relationTemplate1FoldersRootTemplate1DataItemsRoot;
+        private global::System.Data.DataRelation relationTemplate1FoldersRootTemplate1Folders;
+        private global::System.Data.DataRelation relationTemplate1FoldersTemplate1Folders;
+        private global::System.Data.DataRelation relationTemplatesRootTemplate1FoldersRoot;
+        private global::System.Data.DataRelation relationTemplate2FoldersTemplate2DataItems;
+        private global::System.Data.DataRelation relationTemplate2FoldersRootTemplate2DataItemsRoot;
+        private global::System.Data.DataRelation relationTemplate2FoldersRootTemplate2Folders;
+        private global::System.Data.DataRelation relationTemplate2FoldersTemplate2Folders;
+        private global::System.Data.DataRelation relationTemplatesRootTemplate2FoldersRoot;
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        public DataSetTCP() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        public AddressSpaceRootDataTable AddressSpaceRoot { get { return this.tableAddressSpaceRoot; } }
+        public AlarmDefinitionsRootDataTable AlarmDefinitionsRoot { get { return this.tableAlarmDefinitionsRoot; } }
+        public ConversionsDataTable Conversions { get { return this.tableConversions; } }
+        public ConversionsRootDataTable ConversionsRoot { get { return this.tableConversionsRoot; } }
+        public DataItemsDataTable DataItems { get { return this.tableDataItems; } }
+        public DataItemsRootDataTable DataItemsRoot { get { return this.tableDataItemsRoot; } }
+        public DBVersionsDataTable DBVersions { get { return this.tableDBVersions; } }
+        public DeletedObjectsDataTable DeletedObjects { get { return this.tableDeletedObjects; } }
+        public DeviceParametersDataTable DeviceParameters { get { return this.tableDeviceParameters; } }
+        public DeviceParametersRootDataTable DeviceParametersRoot { get { return this.tableDeviceParametersRoot; } }
+        public DevicesDataTable Devices { get { return this.tableDevices; } }
+        public DigitalAlarmDefinitionsDataTable DigitalAlarmDefinitions { get { return this.tableDigitalAlarmDefinitions; } }
+        public FoldersDataTable Folders { get { return this.tableFolders; } }
+        public IDSequencesDataTable IDSequences { get { return this.tableIDSequences; } }
+        public IntrinsicConversionsDataTable IntrinsicConversions { get { return this.tableIntrinsicConversions; } }
+        public LimitAlarmDefinitionsDataTable LimitAlarmDefinitions { get { return this.tableLimitAlarmDefinitions; } }
+        public SimulationSignalsDataTable SimulationSignals { get { return this.tableSimulationSignals; } }
+        public SimulationSignalsRootDataTable SimulationSignalsRoot { get { return this.tableSimulationSignalsRoot; } }
+        public TableIDsDataTable TableIDs { get { return this.tableTableIDs; } }
+        public Template1DataItemsDataTable Template1DataItems { get { return this.tableTemplate1DataItems; } }
+        public Template1DataItemsRootDataTable Template1DataItemsRoot { get { return this.tableTemplate1DataItemsRoot; } }
+        public Template1FoldersDataTable Template1Folders { get { return this.tableTemplate1Folders; } }
+        public Template1FoldersRootDataTable Template1FoldersRoot { get { return this.tableTemplate1FoldersRoot; } }
+        public Template2DataItemsDataTable Template2DataItems { get { return this.tableTemplate2DataItems; } }
+        public Template2DataItemsRootDataTable Template2DataItemsRoot { get { return this.tableTemplate2DataItemsRoot; } }
+        public Template2FoldersDataTable Template2Folders { get { return this.tableTemplate2Folders; } }
+        public Template2FoldersRootDataTable Template2FoldersRoot { get { return this.tableTemplate2FoldersRoot; } }
+        public TemplatesRootDataTable TemplatesRoot { get { return this.tableTemplatesRoot; } }
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get { return this._schemaSerializationMode; }
+            set { this._schemaSerializationMode = value; }
+        }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -333,6 +433,913 @@ namespace Ralmerio.CompOPC {
             this.relationTemplate2FoldersRootTemplate2Folders = this.Relations["Template2FoldersRootTemplate2Folders"];
             this.relationTemplate2FoldersTemplate2Folders = this.Relations["Template2FoldersTemplate2Folders"];
             this.relationTemplatesRootTemplate2FoldersRoot = this.Relations["TemplatesRootTemplate2FoldersRoot"];
+        }
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            DataSetTCP ds = new DataSetTCP();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            if ((xs.Contains(ds.Namespace) == false)) {
+                xs.Add(ds.GetSchemaSerializable());
+            }
+            return type;
+        }
+        public class AddressSpaceRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            public AddressSpaceRootDataTable() {
+                this.TableName = "AddressSpaceRoot";
+                this.InitClass();
+            }
+            internal AddressSpaceRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+            }
+        }
+        public class AlarmDefinitionsRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            public AlarmDefinitionsRootDataTable() {
+                this.TableName = "AlarmDefinitionsRoot";
+                this.InitClass();
+            }
+            internal AlarmDefinitionsRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+            }
+        }
+        public class ConversionsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            public ConversionsDataTable() {
+                this.TableName = "Conversions";
+                this.InitClass();
+            }
+            internal ConversionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class ConversionsRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            public ConversionsRootDataTable() {
+                this.TableName = "ConversionsRoot";
+                this.InitClass();
+            }
+            internal ConversionsRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+            }
+        }
+        public class DataItemsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnConversion;
+            private global::System.Data.DataColumn columnDigitalAlarmDefinition;
+            private global::System.Data.DataColumn columnLimitAlarmDefinition;
+            private global::System.Data.DataColumn columnParentID;
+            private global::System.Data.DataColumn columnSimulationSignal;
+            public DataItemsDataTable() {
+                this.TableName = "DataItems";
+                this.InitClass();
+            }
+            internal DataItemsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn ConversionColumn { get { return this.columnConversion; } }
+            public global::System.Data.DataColumn DigitalAlarmDefinitionColumn { get { return this.columnDigitalAlarmDefinition; } }
+            public global::System.Data.DataColumn LimitAlarmDefinitionColumn { get { return this.columnLimitAlarmDefinition; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            public global::System.Data.DataColumn SimulationSignalColumn { get { return this.columnSimulationSignal; } }
+            internal void InitVars() {
+                this.columnConversion = base.Columns["Conversion"];
+                this.columnDigitalAlarmDefinition = base.Columns["DigitalAlarmDefinition"];
+                this.columnLimitAlarmDefinition = base.Columns["LimitAlarmDefinition"];
+                this.columnParentID = base.Columns["ParentID"];
+                this.columnSimulationSignal = base.Columns["SimulationSignal"];
+            }
+            private void InitClass() {
+                this.columnConversion = new global::System.Data.DataColumn("Conversion", typeof(int));
+                base.Columns.Add(this.columnConversion);
+                this.columnDigitalAlarmDefinition = new global::System.Data.DataColumn("DigitalAlarmDefinition", typeof(int));
+                base.Columns.Add(this.columnDigitalAlarmDefinition);
+                this.columnLimitAlarmDefinition = new global::System.Data.DataColumn("LimitAlarmDefinition", typeof(int));
+                base.Columns.Add(this.columnLimitAlarmDefinition);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+                this.columnSimulationSignal = new global::System.Data.DataColumn("SimulationSignal", typeof(int));
+                base.Columns.Add(this.columnSimulationSignal);
+            }
+        }
+        public class DataItemsRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnConversion;
+            private global::System.Data.DataColumn columnDigitalAlarmDefinition;
+            private global::System.Data.DataColumn columnLimitAlarmDefinition;
+            private global::System.Data.DataColumn columnParentID;
+            public DataItemsRootDataTable() {
+                this.TableName = "DataItemsRoot";
+                this.InitClass();
+            }
+            internal DataItemsRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn ConversionColumn { get { return this.columnConversion; } }
+            public global::System.Data.DataColumn DigitalAlarmDefinitionColumn { get { return this.columnDigitalAlarmDefinition; } }
+            public global::System.Data.DataColumn LimitAlarmDefinitionColumn { get { return this.columnLimitAlarmDefinition; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnConversion = base.Columns["Conversion"];
+                this.columnDigitalAlarmDefinition = base.Columns["DigitalAlarmDefinition"];
+                this.columnLimitAlarmDefinition = base.Columns["LimitAlarmDefinition"];
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnConversion = new global::System.Data.DataColumn("Conversion", typeof(int));
+                base.Columns.Add(this.columnConversion);
+                this.columnDigitalAlarmDefinition = new global::System.Data.DataColumn("DigitalAlarmDefinition", typeof(int));
+                base.Columns.Add(this.columnDigitalAlarmDefinition);
+                this.columnLimitAlarmDefinition = new global::System.Data.DataColumn("LimitAlarmDefinition", typeof(int));
+                base.Columns.Add(this.columnLimitAlarmDefinition);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class DBVersionsDataTable : global::System.Data.DataTable {
+            public DBVersionsDataTable() {
+                this.TableName = "DBVersions";
+                this.InitClass();
+            }
+            internal DBVersionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            internal void InitVars() {
+            }
+            private void InitClass() {
+            }
+        }
+        public class DeletedObjectsDataTable : global::System.Data.DataTable {
+            public DeletedObjectsDataTable() {
+                this.TableName = "DeletedObjects";
+                this.InitClass();
+            }
+            internal DeletedObjectsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            internal void InitVars() {
+            }
+            private void InitClass() {
+            }
+        }
+        public class DeviceParametersDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            public DeviceParametersDataTable() {
+                this.TableName = "DeviceParameters";
+                this.InitClass();
+            }
+            internal DeviceParametersDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class DeviceParametersRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            public DeviceParametersRootDataTable() {
+                this.TableName = "DeviceParametersRoot";
+                this.InitClass();
+            }
+            internal DeviceParametersRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+            }
+        }
+        public class DevicesDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParameters;
+            private global::System.Data.DataColumn columnParentID;
+            private global::System.Data.DataColumn columnTemplateIDParam;
+            private global::System.Data.DataColumn columnTemplateIDSimple;
+            public DevicesDataTable() {
+                this.TableName = "Devices";
+                this.InitClass();
+            }
+            internal DevicesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParametersColumn { get { return this.columnParameters; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            public global::System.Data.DataColumn TemplateIDParamColumn { get { return this.columnTemplateIDParam; } }
+            public global::System.Data.DataColumn TemplateIDSimpleColumn { get { return this.columnTemplateIDSimple; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParameters = base.Columns["Parameters"];
+                this.columnParentID = base.Columns["ParentID"];
+                this.columnTemplateIDParam = base.Columns["TemplateIDParam"];
+                this.columnTemplateIDSimple = base.Columns["TemplateIDSimple"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParameters = new global::System.Data.DataColumn("Parameters", typeof(int));
+                base.Columns.Add(this.columnParameters);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+                this.columnTemplateIDParam = new global::System.Data.DataColumn("TemplateIDParam", typeof(int));
+                base.Columns.Add(this.columnTemplateIDParam);
+                this.columnTemplateIDSimple = new global::System.Data.DataColumn("TemplateIDSimple", typeof(int));
+                base.Columns.Add(this.columnTemplateIDSimple);
+            }
+        }
+        public class DigitalAlarmDefinitionsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            public DigitalAlarmDefinitionsDataTable() {
+                this.TableName = "DigitalAlarmDefinitions";
+                this.InitClass();
+            }
+            internal DigitalAlarmDefinitionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class FoldersDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            private global::System.Data.DataColumn columnRecursiveParentID;
+            private global::System.Data.DataColumn columnTemplateIDParam;
+            private global::System.Data.DataColumn columnTemplateIDSimple;
+            public FoldersDataTable() {
+                this.TableName = "Folders";
+                this.InitClass();
+            }
+            internal FoldersDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            public global::System.Data.DataColumn RecursiveParentIDColumn { get { return this.columnRecursiveParentID; } }
+            public global::System.Data.DataColumn TemplateIDParamColumn { get { return this.columnTemplateIDParam; } }
+            public global::System.Data.DataColumn TemplateIDSimpleColumn { get { return this.columnTemplateIDSimple; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+                this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
+                this.columnTemplateIDParam = base.Columns["TemplateIDParam"];
+                this.columnTemplateIDSimple = base.Columns["TemplateIDSimple"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+                this.columnRecursiveParentID = new global::System.Data.DataColumn("RecursiveParentID", typeof(int));
+                base.Columns.Add(this.columnRecursiveParentID);
+                this.columnTemplateIDParam = new global::System.Data.DataColumn("TemplateIDParam", typeof(int));
+                base.Columns.Add(this.columnTemplateIDParam);
+                this.columnTemplateIDSimple = new global::System.Data.DataColumn("TemplateIDSimple", typeof(int));
+                base.Columns.Add(this.columnTemplateIDSimple);
+            }
+        }
+        public class IDSequencesDataTable : global::System.Data.DataTable {
+            public IDSequencesDataTable() {
+                this.TableName = "IDSequences";
+                this.InitClass();
+            }
+            internal IDSequencesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            internal void InitVars() {
+            }
+            private void InitClass() {
+            }
+        }
+        public class IntrinsicConversionsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnParentID;
+            public IntrinsicConversionsDataTable() {
+                this.TableName = "IntrinsicConversions";
+                this.InitClass();
+            }
+            internal IntrinsicConversionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class LimitAlarmDefinitionsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            public LimitAlarmDefinitionsDataTable() {
+                this.TableName = "LimitAlarmDefinitions";
+                this.InitClass();
+            }
+            internal LimitAlarmDefinitionsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class SimulationSignalsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            public SimulationSignalsDataTable() {
+                this.TableName = "SimulationSignals";
+                this.InitClass();
+            }
+            internal SimulationSignalsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class SimulationSignalsRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            public SimulationSignalsRootDataTable() {
+                this.TableName = "SimulationSignalsRoot";
+                this.InitClass();
+            }
+            internal SimulationSignalsRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+            }
+        }
+        public class TableIDsDataTable : global::System.Data.DataTable {
+            public TableIDsDataTable() {
+                this.TableName = "TableIDs";
+                this.InitClass();
+            }
+            internal TableIDsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            internal void InitVars() {
+            }
+            private void InitClass() {
+            }
+        }
+        public class Template1DataItemsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnParentID;
+            public Template1DataItemsDataTable() {
+                this.TableName = "Template1DataItems";
+                this.InitClass();
+            }
+            internal Template1DataItemsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class Template1DataItemsRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnParentID;
+            public Template1DataItemsRootDataTable() {
+                this.TableName = "Template1DataItemsRoot";
+                this.InitClass();
+            }
+            internal Template1DataItemsRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class Template1FoldersDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            private global::System.Data.DataColumn columnRecursiveParentID;
+            public Template1FoldersDataTable() {
+                this.TableName = "Template1Folders";
+                this.InitClass();
+            }
+            internal Template1FoldersDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            public global::System.Data.DataColumn RecursiveParentIDColumn { get { return this.columnRecursiveParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+                this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+                this.columnRecursiveParentID = new global::System.Data.DataColumn("RecursiveParentID", typeof(int));
+                base.Columns.Add(this.columnRecursiveParentID);
+            }
+        }
+        public class Template1FoldersRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            public Template1FoldersRootDataTable() {
+                this.TableName = "Template1FoldersRoot";
+                this.InitClass();
+            }
+            internal Template1FoldersRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class Template2DataItemsDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnParentID;
+            public Template2DataItemsDataTable() {
+                this.TableName = "Template2DataItems";
+                this.InitClass();
+            }
+            internal Template2DataItemsDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class Template2DataItemsRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnParentID;
+            public Template2DataItemsRootDataTable() {
+                this.TableName = "Template2DataItemsRoot";
+                this.InitClass();
+            }
+            internal Template2DataItemsRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class Template2FoldersDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            private global::System.Data.DataColumn columnRecursiveParentID;
+            public Template2FoldersDataTable() {
+                this.TableName = "Template2Folders";
+                this.InitClass();
+            }
+            internal Template2FoldersDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            public global::System.Data.DataColumn RecursiveParentIDColumn { get { return this.columnRecursiveParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+                this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+                this.columnRecursiveParentID = new global::System.Data.DataColumn("RecursiveParentID", typeof(int));
+                base.Columns.Add(this.columnRecursiveParentID);
+            }
+        }
+        public class Template2FoldersRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnParentID;
+            public Template2FoldersRootDataTable() {
+                this.TableName = "Template2FoldersRoot";
+                this.InitClass();
+            }
+            internal Template2FoldersRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnParentID = base.Columns["ParentID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+                this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
+                base.Columns.Add(this.columnParentID);
+            }
+        }
+        public class TemplatesRootDataTable : global::System.Data.DataTable {
+            private global::System.Data.DataColumn columnID;
+            public TemplatesRootDataTable() {
+                this.TableName = "TemplatesRoot";
+                this.InitClass();
+            }
+            internal TemplatesRootDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+            }
+            public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+            }
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
+                base.Columns.Add(this.columnID);
+            }
         }
     }
 }
