@@ -4,19 +4,24 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Xunit;
 
 namespace Ralmerio.CompOPC.Tests {
     public class DataSetTests {
-        // Each set as a caller sees it: its type, table and relation counts, and the relations that
-        // lead from its top table to a device, from a device to its folders and from a conversion
-        // to its data items.
-        public static TheoryData<Type, int, int, string, string, string, string> Sets => new TheoryData<Type, int, int, string, string, string, string> {
-            { typeof(DataSetOPC), 29, 35, "Ports", "PortsDevices", "DevicesFolders1", "ConversionsDeviceDataItems" },
-            { typeof(DataSetTCP), 28, 33, "AddressSpaceRoot", "AddressSpaceRootDevices", "DevicesFolders", "ConversionsDataItems" },
-        };
+        public static TheoryData<Type> Sets => new TheoryData<Type> { typeof(DataSetOPC), typeof(DataSetTCP) };
+
+        // A set's table and relation counts, and the relations that lead from its top table to a
+        // device, from a device to its folders and from a conversion to its data items.
+        record Shape(int Tables, int Relations, string Top, string TopDevices, string DevicesFolders, string ConversionsItems);
+
+        static Shape Of(Type type) {
+            return type == typeof(DataSetOPC)
+                ? new Shape(29, 35, "Ports", "PortsDevices", "DevicesFolders1", "ConversionsDeviceDataItems")
+                : new Shape(28, 33, "AddressSpaceRoot", "AddressSpaceRootDevices", "DevicesFolders", "ConversionsDataItems");
+        }
 
         static DataSet Build(Type type, string top) {
             DataSet ds = (DataSet)Activator.CreateInstance(type);
@@ -39,10 +44,10 @@ namespace Ralmerio.CompOPC.Tests {
         }
 
         // Follows the relations from the top row down to the data items of the device's folder.
-        static DataRow[] Items(DataSet ds, string top, string topDevices, string devicesFolders) {
-            DataRow device = Assert.Single(ds.Tables[top].Rows[0].GetChildRows(topDevices));
+        static DataRow[] Items(DataSet ds, Shape shape) {
+            DataRow device = Assert.Single(ds.Tables[shape.Top].Rows[0].GetChildRows(shape.TopDevices));
             Assert.Equal(2, device["ID"]);
-            DataRow folder = Assert.Single(device.GetChildRows(devicesFolders));
+            DataRow folder = Assert.Single(device.GetChildRows(shape.DevicesFolders));
             DataRow[] items = folder.GetChildRows("FoldersDataItems");
             Assert.Equal(2, items.Length);
             return items;
@@ -72,41 +77,44 @@ namespace Ralmerio.CompOPC.Tests {
 
         [Theory]
         [MemberData(nameof(Sets))]
-        public void NewSetHoldsTypedTablesAndNavigableRelations(Type type, int tables, int relations, string top, string topDevices, string devicesFolders, string conversionsItems) {
-            DataSet ds = Build(type, top);
-            Assert.Equal(tables, ds.Tables.Count);
-            Assert.Equal(relations, ds.Relations.Count);
+        public void NewSetHoldsTypedTablesAndNavigableRelations(Type type) {
+            Shape shape = Of(type);
+            DataSet ds = Build(type, shape.Top);
+            Assert.Equal(shape.Tables, ds.Tables.Count);
+            Assert.Equal(shape.Relations, ds.Relations.Count);
             AssertTyped(ds);
-            DataRow[] items = Items(ds, top, topDevices, devicesFolders);
-            Assert.Equal(4, items[0].GetParentRow(conversionsItems)["ID"]);
+            DataRow[] items = Items(ds, shape);
+            Assert.Equal(4, items[0].GetParentRow(shape.ConversionsItems)["ID"]);
             Assert.Equal(5, items[0].GetParentRow("SimulationSignalsDataItems1")["ID"]);
-            Assert.Null(items[1].GetParentRow(conversionsItems));
+            Assert.Null(items[1].GetParentRow(shape.ConversionsItems));
         }
 
         [Theory]
         [MemberData(nameof(Sets))]
-        public void XmlWithSchemaReadsBackIntoTypedTables(Type type, int tables, int relations, string top, string topDevices, string devicesFolders, string conversionsItems) {
-            DataSet ds = Build(type, top);
+        public void XmlWithSchemaReadsBackIntoTypedTables(Type type) {
+            Shape shape = Of(type);
+            DataSet ds = Build(type, shape.Top);
             string xml = Write(ds);
             Assert.Contains("<xs:schema", xml);
             DataSet back = Read(type, xml);
-            Assert.Equal(tables, back.Tables.Count);
-            Assert.Equal(relations, back.Relations.Count);
+            Assert.Equal(shape.Tables, back.Tables.Count);
+            Assert.Equal(shape.Relations, back.Relations.Count);
             AssertTyped(back);
-            Assert.Equal(4, Items(back, top, topDevices, devicesFolders)[0].GetParentRow(conversionsItems)["ID"]);
+            Assert.Equal(4, Items(back, shape)[0].GetParentRow(shape.ConversionsItems)["ID"]);
             // A document that lacks a table reads back without it: its property is null.
             ds.Tables.Remove("DBVersions");
             back = Read(type, Write(ds));
-            Assert.Equal(tables - 1, back.Tables.Count);
+            Assert.Equal(shape.Tables - 1, back.Tables.Count);
             Assert.Null(type.GetProperty("DBVersions").GetValue(back));
             Assert.NotNull(type.GetProperty("TableIDs").GetValue(back));
-            Items(back, top, topDevices, devicesFolders);
+            Items(back, shape);
         }
 
         [Theory]
         [MemberData(nameof(Sets))]
-        public void XmlWithSchemaKeepsTableSettingsThatDifferFromTheSet(Type type, int tables, int relations, string top, string topDevices, string devicesFolders, string conversionsItems) {
-            DataSet ds = Build(type, top);
+        public void XmlWithSchemaKeepsTableSettingsThatDifferFromTheSet(Type type) {
+            Shape shape = Of(type);
+            DataSet ds = Build(type, shape.Top);
             ds.Locale = new CultureInfo("fr-FR");
             // Only a table outside every relation may differ from the set.
             DataTable versions = ds.Tables["DBVersions"];
@@ -125,27 +133,36 @@ namespace Ralmerio.CompOPC.Tests {
 
         [Theory]
         [MemberData(nameof(Sets))]
-        public void XmlWithoutSchemaReadsRowsIntoTheSetsTables(Type type, int tables, int relations, string top, string topDevices, string devicesFolders, string conversionsItems) {
-            DataSet ds = Build(type, top);
+        public void XmlWithoutSchemaReadsRowsIntoTheSetsTables(Type type) {
+            Shape shape = Of(type);
+            DataSet ds = Build(type, shape.Top);
             ds.SchemaSerializationMode = SchemaSerializationMode.ExcludeSchema;
             string xml = Write(ds);
             Assert.Contains("SchemaSerializationMode=\"ExcludeSchema\"", xml);
             Assert.DoesNotContain("name=\"Devices\"", xml);
             DataSet back = Read(type, xml);
-            Assert.Equal(tables, back.Tables.Count);
+            Assert.Equal(shape.Tables, back.Tables.Count);
             AssertTyped(back);
-            Assert.Equal(4, Items(back, top, topDevices, devicesFolders)[0].GetParentRow(conversionsItems)["ID"]);
+            Assert.Equal(4, Items(back, shape)[0].GetParentRow(shape.ConversionsItems)["ID"]);
         }
 
         [Theory]
         [MemberData(nameof(Sets))]
-        public void SchemaExportAddsTheSetsSchemaOnce(Type type, int tables, int relations, string top, string topDevices, string devicesFolders, string conversionsItems) {
+        public void SchemaExportAddsTheSetsSchemaOnce(Type type) {
+            Shape shape = Of(type);
             string ns = "http://tempuri.org/" + type.Name + ".xsd";
-            XmlSchemaSet xs = new XmlSchemaSet();
-            Func<XmlSchemaComplexType> export = () => (XmlSchemaComplexType)type.GetMethod("GetTypedDataSetSchema").Invoke(null, new object[] { xs });
-            XmlSchemaAny any = (XmlSchemaAny)((XmlSchemaSequence)export().Particle).Items[0];
+            // XmlSerializer's exporter takes the set's type from GetTypedDataSetSchema: any element of
+            // the set's namespace, whose schema it imports.
+            XmlSchemas exported = new XmlSchemas();
+            new XmlSchemaExporter(exported).ExportTypeMapping(new XmlReflectionImporter().ImportTypeMapping(type));
+            Assert.Equal(ns, ((XmlSchemaImport)Assert.Single(exported[0].Includes)).Namespace);
+            XmlSchemaElement root = (XmlSchemaElement)exported[0].Items[0];
+            XmlSchemaAny any = (XmlSchemaAny)((XmlSchemaSequence)((XmlSchemaComplexType)root.SchemaType).Particle).Items[0];
             Assert.Equal(ns, any.Namespace);
-            export();
+            XmlSchemaSet xs = new XmlSchemaSet();
+            MethodInfo export = type.GetMethod("GetTypedDataSetSchema");
+            export.Invoke(null, new object[] { xs });
+            export.Invoke(null, new object[] { xs });
             XmlSchema schema = Assert.Single(xs.Schemas(ns).Cast<XmlSchema>());
             MemoryStream stream = new MemoryStream();
             schema.Write(stream);
@@ -153,13 +170,13 @@ namespace Ralmerio.CompOPC.Tests {
             DataSet read = new DataSet();
             read.ReadXmlSchema(stream);
             Assert.Equal(type.Name, read.DataSetName);
-            Assert.Equal(tables, read.Tables.Count);
-            Assert.Equal(relations, read.Relations.Count);
+            Assert.Equal(shape.Tables, read.Tables.Count);
+            Assert.Equal(shape.Relations, read.Relations.Count);
         }
 
         [Theory]
         [MemberData(nameof(Sets))]
-        public void DesignerDoesNotWriteOutTableProperties(Type type, int tables, int relations, string top, string topDevices, string devicesFolders, string conversionsItems) {
+        public void DesignerDoesNotWriteOutTableProperties(Type type) {
             DataSet ds = (DataSet)Activator.CreateInstance(type);
             PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(ds);
             foreach (DataTable table in ds.Tables) {
