@@ -114,6 +114,11 @@ namespace Ralmerio.CompOPC {
             get { return this._schemaSerializationMode; }
             set { this._schemaSerializationMode = value; }
         }
+        public override global::System.Data.DataSet Clone() {
+            DataSetOPC cln = ((DataSetOPC)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -496,6 +501,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                AddressSpaceRootDataTable cln = ((AddressSpaceRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -523,6 +533,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                AlarmDefinitionsRootDataTable cln = ((AlarmDefinitionsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -555,6 +570,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                ConversionsDataTable cln = ((ConversionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -584,6 +604,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                ConversionsRootDataTable cln = ((ConversionsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -624,6 +649,11 @@ namespace Ralmerio.CompOPC {
                 this.columnLimitAlarmDefinition = base.Columns["LimitAlarmDefinition"];
                 this.columnParentID = base.Columns["ParentID"];
                 this.columnSimulationSignal = base.Columns["SimulationSignal"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                DataItemsDataTable cln = ((DataItemsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnConversion = new global::System.Data.DataColumn("Conversion", typeof(int));
@@ -672,6 +702,11 @@ namespace Ralmerio.CompOPC {
                 this.columnLimitAlarmDefinition = base.Columns["LimitAlarmDefinition"];
                 this.columnParentID = base.Columns["ParentID"];
                 this.columnSimulationSignal = base.Columns["SimulationSignal"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                DataItemsRootDataTable cln = ((DataItemsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnConversion = new global::System.Data.DataColumn("Conversion", typeof(int));
@@ -758,6 +793,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                DeviceParametersDataTable cln = ((DeviceParametersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -787,6 +827,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                DeviceParametersRootDataTable cln = ((DeviceParametersRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -828,6 +873,11 @@ namespace Ralmerio.CompOPC {
                 this.columnTemplateIDParam = base.Columns["TemplateIDParam"];
                 this.columnTemplateIDSimple = base.Columns["TemplateIDSimple"];
             }
+            public override global::System.Data.DataTable Clone() {
+                DevicesDataTable cln = ((DevicesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -866,6 +916,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                DigitalAlarmDefinitionsDataTable cln = ((DigitalAlarmDefinitionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -908,6 +963,11 @@ namespace Ralmerio.CompOPC {
                 this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
                 this.columnTemplateIDParam = base.Columns["TemplateIDParam"];
                 this.columnTemplateIDSimple = base.Columns["TemplateIDSimple"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                FoldersDataTable cln = ((FoldersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -968,6 +1028,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                IntrinsicConversionsDataTable cln = ((IntrinsicConversionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
                 base.Columns.Add(this.columnParentID);
@@ -998,6 +1063,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                LimitAlarmDefinitionsDataTable cln = ((LimitAlarmDefinitionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -1032,6 +1102,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                PortsDataTable cln = ((PortsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -1065,6 +1140,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                SimulationSignalsDataTable cln = ((SimulationSignalsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -1094,6 +1174,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                SimulationSignalsRootDataTable cln = ((SimulationSignalsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -1146,6 +1231,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                Template1DataItemsDataTable cln = ((Template1DataItemsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
                 base.Columns.Add(this.columnParentID);
@@ -1173,6 +1263,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                Template1DataItemsRootDataTable cln = ((Template1DataItemsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
@@ -1207,6 +1302,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
                 this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                Template1FoldersDataTable cln = ((Template1FoldersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -1243,6 +1343,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                Template1FoldersRootDataTable cln = ((Template1FoldersRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -1273,6 +1378,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                Template2DataItemsDataTable cln = ((Template2DataItemsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
                 base.Columns.Add(this.columnParentID);
@@ -1300,6 +1410,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                Template2DataItemsRootDataTable cln = ((Template2DataItemsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
@@ -1334,6 +1449,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
                 this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                Template2FoldersDataTable cln = ((Template2FoldersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -1370,6 +1490,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                Template2FoldersRootDataTable cln = ((Template2FoldersRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -1399,6 +1524,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                TemplatesRootDataTable cln = ((TemplatesRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));

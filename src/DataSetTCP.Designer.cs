@@ -107,6 +107,11 @@ namespace Ralmerio.CompOPC {
             get { return this._schemaSerializationMode; }
             set { this._schemaSerializationMode = value; }
         }
+        public override global::System.Data.DataSet Clone() {
+            DataSetTCP cln = ((DataSetTCP)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -470,6 +475,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                AddressSpaceRootDataTable cln = ((AddressSpaceRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -497,6 +507,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                AlarmDefinitionsRootDataTable cln = ((AlarmDefinitionsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -529,6 +544,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                ConversionsDataTable cln = ((ConversionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -558,6 +578,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                ConversionsRootDataTable cln = ((ConversionsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -598,6 +623,11 @@ namespace Ralmerio.CompOPC {
                 this.columnLimitAlarmDefinition = base.Columns["LimitAlarmDefinition"];
                 this.columnParentID = base.Columns["ParentID"];
                 this.columnSimulationSignal = base.Columns["SimulationSignal"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                DataItemsDataTable cln = ((DataItemsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnConversion = new global::System.Data.DataColumn("Conversion", typeof(int));
@@ -643,6 +673,11 @@ namespace Ralmerio.CompOPC {
                 this.columnDigitalAlarmDefinition = base.Columns["DigitalAlarmDefinition"];
                 this.columnLimitAlarmDefinition = base.Columns["LimitAlarmDefinition"];
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                DataItemsRootDataTable cln = ((DataItemsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnConversion = new global::System.Data.DataColumn("Conversion", typeof(int));
@@ -727,6 +762,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                DeviceParametersDataTable cln = ((DeviceParametersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -756,6 +796,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                DeviceParametersRootDataTable cln = ((DeviceParametersRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -797,6 +842,11 @@ namespace Ralmerio.CompOPC {
                 this.columnTemplateIDParam = base.Columns["TemplateIDParam"];
                 this.columnTemplateIDSimple = base.Columns["TemplateIDSimple"];
             }
+            public override global::System.Data.DataTable Clone() {
+                DevicesDataTable cln = ((DevicesDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -835,6 +885,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                DigitalAlarmDefinitionsDataTable cln = ((DigitalAlarmDefinitionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -877,6 +932,11 @@ namespace Ralmerio.CompOPC {
                 this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
                 this.columnTemplateIDParam = base.Columns["TemplateIDParam"];
                 this.columnTemplateIDSimple = base.Columns["TemplateIDSimple"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                FoldersDataTable cln = ((FoldersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -937,6 +997,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                IntrinsicConversionsDataTable cln = ((IntrinsicConversionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
                 base.Columns.Add(this.columnParentID);
@@ -967,6 +1032,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                LimitAlarmDefinitionsDataTable cln = ((LimitAlarmDefinitionsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -1001,6 +1071,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                SimulationSignalsDataTable cln = ((SimulationSignalsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -1030,6 +1105,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                SimulationSignalsRootDataTable cln = ((SimulationSignalsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -1082,6 +1162,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                Template1DataItemsDataTable cln = ((Template1DataItemsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
                 base.Columns.Add(this.columnParentID);
@@ -1109,6 +1194,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                Template1DataItemsRootDataTable cln = ((Template1DataItemsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
@@ -1143,6 +1233,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
                 this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                Template1FoldersDataTable cln = ((Template1FoldersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -1179,6 +1274,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                Template1FoldersRootDataTable cln = ((Template1FoldersRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -1209,6 +1309,11 @@ namespace Ralmerio.CompOPC {
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                Template2DataItemsDataTable cln = ((Template2DataItemsDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
                 base.Columns.Add(this.columnParentID);
@@ -1236,6 +1341,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn ParentIDColumn { get { return this.columnParentID; } }
             internal void InitVars() {
                 this.columnParentID = base.Columns["ParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                Template2DataItemsRootDataTable cln = ((Template2DataItemsRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnParentID = new global::System.Data.DataColumn("ParentID", typeof(int));
@@ -1270,6 +1380,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
                 this.columnRecursiveParentID = base.Columns["RecursiveParentID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                Template2FoldersDataTable cln = ((Template2FoldersDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
@@ -1306,6 +1421,11 @@ namespace Ralmerio.CompOPC {
                 this.columnID = base.Columns["ID"];
                 this.columnParentID = base.Columns["ParentID"];
             }
+            public override global::System.Data.DataTable Clone() {
+                Template2FoldersRootDataTable cln = ((Template2FoldersRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));
                 base.Columns.Add(this.columnID);
@@ -1335,6 +1455,11 @@ namespace Ralmerio.CompOPC {
             public global::System.Data.DataColumn IDColumn { get { return this.columnID; } }
             internal void InitVars() {
                 this.columnID = base.Columns["ID"];
+            }
+            public override global::System.Data.DataTable Clone() {
+                TemplatesRootDataTable cln = ((TemplatesRootDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
             }
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn("ID", typeof(int));

@@ -87,6 +87,12 @@ namespace Ralmerio.CompOPC.Tests {
             Assert.Equal(4, items[0].GetParentRow(shape.ConversionsItems)["ID"]);
             Assert.Equal(5, items[0].GetParentRow("SimulationSignalsDataItems1")["ID"]);
             Assert.Null(items[1].GetParentRow(shape.ConversionsItems));
+            // A copy's typed properties reach the copy's own tables and rows.
+            DataSet copy = ds.Copy();
+            AssertTyped(copy);
+            Items(copy, shape);
+            DataTable devices = ds.Tables["Devices"].Copy();
+            Assert.Same(devices.Columns["ParentID"], devices.GetType().GetProperty("ParentIDColumn").GetValue(devices));
         }
 
         [Theory]
